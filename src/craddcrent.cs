@@ -267,15 +267,14 @@ namespace craddcr_
         }
 
         /// <summary>
-        /// Returns the boxed value true for every context name, whatever was set. Code that casts
-        /// the result to a string or another type will fail at run time.
+        /// Returns null for every context name, whatever was set.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                // This differs from GetContextValue_Start, _End and _ErrHdlr, which return null.
-                return true;
+                // As GetContextValue_Start, _End and _ErrHdlr do.
+                return null;
             }
             catch (Exception ex)
             {

@@ -201,9 +201,9 @@ namespace craddcr_
         {
             try
             {
-                // Returns a boxed true for any context name, unlike GetContextValue_Start and
-                // GetContextValue_End, which return null.
-                return true;
+                // Returns null for any context name, as GetContextValue_Start and
+                // GetContextValue_End do.
+                return null;
             }
             catch(System.Exception e)
             {

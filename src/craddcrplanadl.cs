@@ -243,14 +243,14 @@ namespace craddcr_
 	    }
 
 		/// <summary>
-		/// Returns the boxed value true for any context name. The GetContextValue_Start, _End and
-		/// _ErrHdlr steps instead return null.
+		/// Returns null for any context name, as the GetContextValue_Start, _End and
+		/// _ErrHdlr steps do.
 		/// </summary>
 		public object GetContextValue(string sContextName)
 		{
 			try
 			{
-			    return true;
+			    return null;
 			}
 			catch (Exception ex)
 			{

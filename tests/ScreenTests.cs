@@ -60,12 +60,12 @@ namespace craddcr_.Tests
 
         [Theory]
         [MemberData(nameof(ScreenNames))]
-        public void ContextValueIsTrueWhateverWasSet(string name)
+        public void ContextValueIsNullWhateverWasSet(string name)
         {
             IContext context = (IContext)Screen(name);
 
             context.SetContextValue("language", "fr");
-            Assert.Equal(true, context.GetContextValue("language"));
+            Assert.Null(context.GetContextValue("language"));
         }
 
         [Theory]
