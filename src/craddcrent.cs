@@ -1591,7 +1591,7 @@ namespace craddcr_
         }
         
         /// <summary>
-        /// Returns null, unlike the IILBO GetContextValue, which returns true.
+        /// Returns null, as the IILBO GetContextValue does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName,ref Dictionary<string, object> htContextItems)
         {
