@@ -2009,12 +2009,10 @@ namespace craddcr_
 			// rethrow.
 			try			
 			{				
-				ISessionManager ISManager;
-				
 				// The session entry is cast without a type check. A missing entry gives null and
 				// the call below throws, while a wrong type throws InvalidCastException. Both land
 				// in the empty catch, so the message is silently dropped.
-				ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 
 				IMessage IObjMessage = ISManager.GetMessageObject();
 				
